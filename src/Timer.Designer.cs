@@ -66,6 +66,7 @@ namespace WindowsApplication1
             this.PictureBox1.Location = new global::System.Drawing.Point(10, 30);
             this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new global::System.Drawing.Size(400, 400);
+            this.PictureBox1.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.PictureBox1.TabIndex = 0;
             this.PictureBox1.TabStop = false;
             // 

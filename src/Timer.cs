@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -12,6 +13,8 @@ namespace WindowsApplication1
 
         private int kaku = 0;
         private double nTime;
+        // 経った時間 (タイマーの間隔は正確でないので、これで角度を出す)
+        private Stopwatch watch = new Stopwatch();
 
         private const int SND_SYNC = 0;
         private const int SND_ASYNC = 1;
@@ -64,6 +67,71 @@ namespace WindowsApplication1
             PictureBox2.Image = bmp2;
         }
 
+
+        private void Form1_Resize(object sender, EventArgs e)
+        {
+            // 円の中央にラベルを置き直す (円は PictureBox1 の Zoom で丸いまま)
+            Label2.Left = (int)Round(PictureBox1.Width / 2d - Label2.Width / 2d + 10d);
+            Label2.Top = (int)Round(PictureBox1.Height / 2d - Label2.Height / 2d + 30d);
+        }
+
+        private void TextBox1_TextChanged(object sender, EventArgs e)
+        {
+            // 分の数で一周 (360 度) する
+            nTime = Conversion.Val(TextBox1.Text);
+            Timer1.Interval = (int)Max(1d, Round(nTime * 60000d / 360d));
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            if (nTime > 0d)
+            {
+                watch.Start();
+                Timer1.Start();
+            }
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            kaku = (int)Min(360L, watch.ElapsedMilliseconds / Timer1.Interval);
+            DrawPie();
+            if (kaku >= 360)
+            {
+                Timer1.Stop();
+                PlaySound(ref Module1.otoFile, 0, SND_ASYNC);
+            }
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            Timer1.Stop();
+            watch.Reset();
+            kaku = 0;
+            DrawPie();
+        }
+
+        // 残りの円と経った秒数を描き直す
+        private void DrawPie()
+        {
+            Image bmp = PictureBox1.Image;
+            Graphics g = Graphics.FromImage(bmp);
+            g.Clear(Color.Transparent);
+            g.DrawEllipse(Pens.Black, 0, 0, bmp.Width, bmp.Height);
+            g.FillPie(Module1.shadowBrush, 0, 0, bmp.Width, bmp.Height, -90, 360 - kaku);
+            g.Dispose();
+            PictureBox1.Refresh();
+            Label2.Text = Floor(kaku * nTime / 6d) + "秒";
+        }
+
+        private void 音の変更ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "WAV|*.wav";
+            dialog.FileName = Module1.otoFile;
+            if (dialog.ShowDialog() == DialogResult.OK)
+                Module1.otoFile = dialog.FileName;
+            dialog.Dispose();
+        }
 
         private void Label1_Click(object sender, EventArgs e)
         {
