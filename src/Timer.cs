@@ -59,10 +59,7 @@ namespace WindowsApplication1
             g.Dispose();
 
             // ラベルの配置設定
-            Label2.Left = (int)Round(PictureBox1.Width / 2d - Label2.Width / 2d + 10d);
-            // The +10 and +30 offsets match the picture box location (10, 30), which keeps the
-            // seconds label centred over the pie.
-            Label2.Top = (int)Round(PictureBox1.Height / 2d - Label2.Height / 2d + 30d);
+            Form1_Resize(sender, e);
             PictureBox1.Image = bmp;
             PictureBox2.Image = bmp2;
         }
@@ -72,6 +69,8 @@ namespace WindowsApplication1
         {
             // 円の中央にラベルを置き直す (円は PictureBox1 の Zoom で丸いまま)
             Label2.Left = (int)Round(PictureBox1.Width / 2d - Label2.Width / 2d + 10d);
+            // The +10 and +30 offsets match the picture box location (10, 30), which keeps the
+            // seconds label centred over the pie.
             Label2.Top = (int)Round(PictureBox1.Height / 2d - Label2.Height / 2d + 30d);
         }
 
