@@ -42,6 +42,7 @@ namespace WindowsApplication1
             Bitmap bmp2 = new Bitmap(PictureBox2.Width, PictureBox2.Height);
 
             Graphics g = Graphics.FromImage(bmp);
+            Graphics g2 = Graphics.FromImage(bmp2);
             // A start angle of -90 puts zero at twelve o'clock, and a 360 sweep fills the whole
             // pie.
             kaku = 0;
@@ -51,12 +52,13 @@ namespace WindowsApplication1
             Module1.otoFile = "C:\\Windows\\Media\\chimes.wav";
 
             // 円の描き方
-            g.DrawEllipse(Pens.Black, 0, 0, PictureBox2.Width, PictureBox2.Height);
+            g2.DrawEllipse(Pens.Black, 0, 0, PictureBox2.Width, PictureBox2.Height);
             //塗りつぶす
             g.FillPie(Module1.shadowBrush, 0, 0, PictureBox1.Width, PictureBox1.Height, -90, 360);
 
             // メモリ開放
             g.Dispose();
+            g2.Dispose();
 
             // ラベルの配置設定
             Form1_Resize(sender, e);

@@ -54,6 +54,8 @@ namespace WindowsApplication1.Tests
         public void CountdownShrinksThePieThenStopsAndPlaysTheSound()
         {
             Timer form = Open("0.05");
+            Bitmap outline = (Bitmap)form.PictureBox2.Image;
+            Assert.Equal(Color.Black.ToArgb(), outline.GetPixel(outline.Width / 2, 0).ToArgb());
             string log = Path.GetTempFileName();
             int saved = dup(2), file = open(log, 1);
             dup2(file, 2);
