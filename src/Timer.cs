@@ -43,8 +43,6 @@ namespace WindowsApplication1
 
             Graphics g = Graphics.FromImage(bmp);
             Graphics g2 = Graphics.FromImage(bmp2);
-            // A start angle of -90 puts zero at twelve o'clock, and a 360 sweep fills the whole
-            // pie.
             kaku = 0;
             // ブラシの生成
             Module1.shadowBrush = new SolidBrush(Color.FromName("RED"));
@@ -54,6 +52,8 @@ namespace WindowsApplication1
             // 円の描き方
             g2.DrawEllipse(Pens.Black, 0, 0, PictureBox2.Width, PictureBox2.Height);
             //塗りつぶす
+            // A start angle of -90 puts zero at twelve o'clock, and a 360 sweep fills the whole
+            // pie.
             g.FillPie(Module1.shadowBrush, 0, 0, PictureBox1.Width, PictureBox1.Height, -90, 360);
 
             // メモリ開放
