@@ -19,7 +19,7 @@ namespace WindowsApplication1
             // ComboBox1
             // 
             this.ComboBox1.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ComboBox1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.ComboBox1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.ComboBox1.Items.AddRange(new object[] { "RED", "BLUE", "GREEN", "YELLOW", "ORANGE", "PURPLE", "BLACK" });
             this.ComboBox1.Location = new global::System.Drawing.Point(12, 12);
             this.ComboBox1.Name = "ComboBox1";
@@ -28,7 +28,7 @@ namespace WindowsApplication1
             // 
             // Button1
             // 
-            this.Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.Button1.Location = new global::System.Drawing.Point(184, 10);
             this.Button1.Name = "Button1";
             this.Button1.Size = new global::System.Drawing.Size(100, 40);

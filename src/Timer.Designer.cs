@@ -73,7 +73,7 @@ namespace WindowsApplication1
             // Button1
             // 
             this.Button1.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom;
-            this.Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.Button1.Location = new global::System.Drawing.Point(425, 360);
             this.Button1.Name = "Button1";
             this.Button1.Size = new global::System.Drawing.Size(100, 65);
@@ -96,7 +96,7 @@ namespace WindowsApplication1
             // 
             // TextBox1
             // 
-            this.TextBox1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.TextBox1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.TextBox1.Location = new global::System.Drawing.Point(435, 187);
             this.TextBox1.Name = "TextBox1";
             this.TextBox1.Size = new global::System.Drawing.Size(53, 31);
@@ -107,7 +107,7 @@ namespace WindowsApplication1
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.Label1.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.Label1.Location = new global::System.Drawing.Point(490, 190);
             this.Label1.Name = "Label1";
             this.Label1.Size = new global::System.Drawing.Size(34, 24);
@@ -117,7 +117,7 @@ namespace WindowsApplication1
             // Button2
             // 
             this.Button2.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom;
-            this.Button2.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.Button2.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.Button2.Location = new global::System.Drawing.Point(425, 40);
             this.Button2.Name = "Button2";
             this.Button2.Size = new global::System.Drawing.Size(100, 65);
@@ -128,7 +128,7 @@ namespace WindowsApplication1
             // Label2
             // 
             this.Label2.AutoSize = true;
-            this.Label2.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(128));
+            this.Label2.Font = new global::System.Drawing.Font("MS UI Gothic", 18.0f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)128);
             this.Label2.Location = new global::System.Drawing.Point(181, 205);
             this.Label2.Name = "Label2";
             this.Label2.Size = new global::System.Drawing.Size(46, 24);
